@@ -32,8 +32,7 @@ namespace VtexBackOffice
             Log.Error(ThreadIdentifier + " -  " + Msj);
             Debug.WriteLine(ThreadIdentifier + " -  " + Msj);
             ApiOracle oApi = new ApiOracle();
-            // Errors go to the database with the same first argument, 2, as info messages.
-            oApi.WriteOraLog(2, new Vital.Oracle.Services.Model.String2(ThreadIdentifier + " - " + Msj, 4000).Get());
+            oApi.WriteOraLog(4, new Vital.Oracle.Services.Model.String2(ThreadIdentifier + " - " + Msj, 4000).Get());
         }
 
         public static void MsjInfo(string Msj)

@@ -18,7 +18,7 @@ public class CommonsTests
         Commons.LogError("Sin stock");
         Assert.Equal(new[] { "INFO " + Id + " " + Long, "ERROR " + Id + " Sin stock" },
             Array.ConvertAll(Memory.GetEvents(), E => E.Level + " " + E.RenderedMessage));
-        Assert.Equal(new[] { "2\t" + (Id + Long).Substring(0, 4000), "2\t" + Id + "Sin stock" }, File.ReadAllLines("OraLog.txt"));
+        Assert.Equal(new[] { "2\t" + (Id + Long).Substring(0, 4000), "4\t" + Id + "Sin stock" }, File.ReadAllLines("OraLog.txt"));
     }
 
     [Fact]
